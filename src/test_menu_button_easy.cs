@@ -1,0 +1,15 @@
+using UnityEngine;
+
+/// <summary>
+/// Easy quiz level uses set1; the test scene reads selected_set_name.
+/// </summary>
+public class test_menu_button_easy : MonoBehaviour {
+	
+	void OnMouseDown(){
+		
+		audio.PlayOneShot(GlobalValues.button_sound);
+		GlobalValues.selected_set_name="set1";
+		GameObject.Find("loading_icon").renderer.enabled=true;
+		Application.LoadLevel("test");  
+	}
+}
