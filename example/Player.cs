@@ -23,6 +23,60 @@ public static class Player {
 			Add<button_exit>();
 			Hidden("loading_icon");
 		},
+		["learn_menu"] = () => {
+			Add<learn_menu_button_easy>();
+			Add<learn_menu_button_medium>();
+			Add<learn_menu_button_hard>();
+			Add<learn_menu_button_back>();
+			Hidden("loading_icon");
+		},
+		["learn"] = () => { },
+		["test_menu"] = () => {
+			Add<test_menu_button_easy>();
+			Add<test_menu_button_medium>();
+			Add<test_menu_button_hard>();
+			Add<learn_menu_button_back>();
+			Hidden("loading_icon");
+		},
+		["test"] = () => {
+			load_shapes quiz = Add<load_shapes>();
+			quiz.SuccessSound = Clip("success");
+			quiz.FailSound = Clip("fail");
+			quiz.collider.enabled = false;
+			for (int n = 1; n <= 4; n++) {
+				GameObject card = new GameObject("Card" + n);
+				card.tag = "card";
+				card.transform.localScale = Vector3.one * 2;
+			}
+			foreach (string name in new[] { "check_icon", "cross_icon1", "cross_icon2", "cross_icon3", "InfoImage" })
+				new GameObject(name).collider.enabled = false;
+			Hidden("loading_icon");
+			SoundIcons();
+			Add<test_button_back>().transform.position = new Vector3(-4, 3, 0);
+		},
+		["share_menu"] = () => {
+			Add<share_facebook>();
+			Add<share_twitter>();
+			Add<share_linkedin>();
+			Add<share_google>();
+			Add<share_pinterest>();
+		},
+		["more_vocabulary"] = () => {
+			Add<button_animals>();
+			Add<button_bodyparts>();
+			Add<button_clothes>();
+			Add<button_colors>();
+			Add<button_fruits>();
+			Add<button_numbers>();
+			Add<button_occupations>();
+			Add<button_sports>();
+			Add<button_vegetables>();
+			Add<button_vehicles>();
+		},
+		["exit_adpage"] = () => {
+			Add<adpage_return_start>();
+			Add<quit_app>();
+		},
 	};
 	
 	public static void Main() {
