@@ -108,19 +108,19 @@ public class load_shapes : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Range(0, Length-1) excludes the top value, so with 5 clips only yes0..yes3 or no0..no3 can
+	/// Range(0, Length) excludes the top value, so with 5 clips any of yes0..yes4 or no0..no4 can
 	/// be picked.
 	/// </summary>
 	IEnumerator PlayRandomVoice(string voice_type)
 	{
 		if (voice_type=="yes"){
 			// Loads by file name yes<index>, so clips must be named yes0, yes1, and so on.
-			int random_voice_index=UnityEngine.Random.Range(0,all_yes_voices.Length-1);
+			int random_voice_index=UnityEngine.Random.Range(0,all_yes_voices.Length);
 			InfoSound=(AudioClip) Resources.Load(game_language+"/voices/yes/yes"+random_voice_index,typeof(AudioClip)); 
 			audio.PlayOneShot(InfoSound);
 		}
 		else if (voice_type=="no"){
-			int random_voice_index=UnityEngine.Random.Range(0,all_no_voices.Length-1);
+			int random_voice_index=UnityEngine.Random.Range(0,all_no_voices.Length);
 			InfoSound=(AudioClip) Resources.Load(game_language+"/voices/no/no"+random_voice_index,typeof(AudioClip)); 
 			audio.PlayOneShot(InfoSound);
 			
@@ -233,6 +233,7 @@ public class load_shapes : MonoBehaviour {
 					if (GlobalValues.sound_status==true){
 						audio.PlayOneShot(SuccessSound);
 						yield return new WaitForSeconds(SuccessSound.length);
+						yield return StartCoroutine(PlayRandomVoice("yes"));
 					}
 					else{
 						// Muted play still pauses briefly so the enlarged card is seen.
@@ -274,6 +275,7 @@ public class load_shapes : MonoBehaviour {
 					GameObject.Find(hit.collider.name).collider.enabled=false;
 					
 					if (GlobalValues.sound_status==true){
+						yield return StartCoroutine(PlayRandomVoice("no"));
 						InfoSound=(AudioClip) Resources.Load(game_language+"/"+theme_name+"/"+set_name+"/sounds/"+GameObject.Find("Card"+selected_card_number.ToString()).renderer.material.mainTexture.name,typeof(AudioClip)); //burada info seslerinden biri çağrılacak
 						audio.PlayOneShot(InfoSound);						
 						yield return new WaitForSeconds(InfoSound.length);
