@@ -12,7 +12,7 @@ class Game {
 	public readonly string[] started;
 	
 	public Game() {
-		typeof(GlobalValues).TypeInitializer.Invoke(null, null);
+		GlobalValues.game_start_sound = true;
 		Console.SetOut(output);
 		Player.Load("start");
 		started = Type();
