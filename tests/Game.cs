@@ -8,14 +8,12 @@ using Xunit;
 /// <summary>The console, started as by a player who starts the game for the first time.</summary>
 class Game {
 	readonly StringWriter output = new StringWriter();
-	/// <summary>What the start printed.</summary>
-	public readonly string[] started;
 	
 	public Game() {
 		GlobalValues.game_start_sound = true;
 		Console.SetOut(output);
 		Player.Load("start");
-		started = Type();
+		Type();
 	}
 	
 	/// <summary>Types the commands; returns what was printed since the last call, a line each.</summary>
