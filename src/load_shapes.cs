@@ -194,14 +194,15 @@ public class load_shapes : MonoBehaviour {
 	}
 	
 	/// <summary>
-	/// Switches card colliders on or off so clicks cannot reach cards during prompts and feedback.
+	/// Switches card colliders on or off so clicks cannot reach cards during prompts and feedback;
+	/// a hidden card stays off.
 	/// </summary>
 	void Cards_EnableDisableColliders(bool parameter)
 	{
 		GameObject[] cards2=GameObject.FindGameObjectsWithTag("card");
 		for (i=0;i<cards2.Length;i++)
 		{
-			cards[i].collider.enabled=parameter;
+			cards[i].collider.enabled=parameter && cards[i].renderer.enabled;
 		}
 		
 	}

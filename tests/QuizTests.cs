@@ -66,6 +66,8 @@ public class QuizTests {
 		Assert.Equal("play: " + Answer(look)[2], printed[2]);
 		Assert.Equal(new[] { "cannot click " + wrong }, game.Type("click " + wrong));
 		Assert.Equal("hidden", Line(game.Type("look"), wrong)[1]);
+		game.Type("click " + WrongCard(game.Type("look"))[0]);
+		Assert.Equal(new[] { "cannot click " + wrong }, game.Type("click " + wrong));
 		Assert.Equal("play: success", game.Type("click " + Answer(look)[0])[0]);
 	}
 	
