@@ -197,12 +197,11 @@ public class load_shapes : MonoBehaviour {
 	/// Switches card colliders on or off so clicks cannot reach cards during prompts and feedback;
 	/// a hidden card stays off.
 	/// </summary>
-	void Cards_EnableDisableColliders(bool parameter)
+	void Cards_EnableDisableColliders(bool enable)
 	{
-		GameObject[] cards2=GameObject.FindGameObjectsWithTag("card");
-		for (i=0;i<cards2.Length;i++)
+		for (i=0;i<cards.Length;i++)
 		{
-			cards[i].collider.enabled=parameter && cards[i].renderer.enabled;
+			cards[i].collider.enabled=enable && cards[i].renderer.enabled;
 		}
 		
 	}
