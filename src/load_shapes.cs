@@ -246,9 +246,9 @@ public class load_shapes : MonoBehaviour {
 					
 					Debug.Log("selected card"+game_textures[selected_card_number-1].name);
 					
-					// Once four or fewer pictures remain, the full set reloads so the next round
-					// has four cards.
-					if (all_textures.Length<=4){
+					// Once texture_count or fewer pictures remain, the full set reloads so the next
+					// round has a full set of cards.
+					if (all_textures.Length<=texture_count){
 						GameObject.Find("loading_icon").renderer.enabled=true;
 						all_textures=Resources.LoadAll(game_language+"/"+theme_name+"/"+set_name+"/images", typeof(Texture));
 						GameObject.Find("loading_icon").renderer.enabled=false;
